@@ -29,8 +29,12 @@ namespace Plugin.Extension.Tests
         [Fact]
         public void ErrorKeepsException()
         {
-            var lines = Log(null, log => log.Error(new InvalidOperationException("boom"), "Order {Id} failed", 7));
-            Assert.Equal(new[] { "ERROR Order 7 failed System.InvalidOperationException: boom" }, lines);
+            var lines = Log(null, log =>
+            {
+                log.Error(new InvalidOperationException("boom"), "Order {Id} failed", 7);
+                log.Fatal(new InvalidOperationException("crash"), "Stopped");
+            });
+            Assert.Equal(new[] { "ERROR Order 7 failed System.InvalidOperationException: boom", "ERROR Stopped System.InvalidOperationException: crash" }, lines);
         }
 
         [Fact]

@@ -20,13 +20,13 @@ namespace Plugin.Extension.LogEventSinks
             var message = logEvent.RenderMessage(_formatProvider);
             // Check the error-with-exception case first so the exception reaches the log instead
             // of being dropped by the plain Error branch.
-            if (logEvent.Level == LogEventLevel.Error && logEvent.Exception != null)
+            if (logEvent.Level >= LogEventLevel.Error && logEvent.Exception != null)
             {
                 PluginContext.Log.Error(message, logEvent.Exception);
                 return;
             }
 
-            if (logEvent.Level == LogEventLevel.Error)
+            if (logEvent.Level >= LogEventLevel.Error)
             {
                 PluginContext.Log.Error(message);
                 return;
@@ -38,8 +38,8 @@ namespace Plugin.Extension.LogEventSinks
                 return;
             }
 
-            // Every level other than Error and Information ends up here, so Verbose, Debug,
-            // Warning and Fatal are all logged as warnings.
+            // Every level other than Error, Fatal and Information ends up here, so Verbose, Debug
+            // and Warning are all logged as warnings.
             PluginContext.Log.Warn(message);
         }
     }
